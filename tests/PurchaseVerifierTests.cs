@@ -1,4 +1,3 @@
-using System.Linq;
 using Office.Monetization.Features;
 using Office.Monetization.Purchases;
 using Xunit;
